@@ -8,6 +8,9 @@ namespace IXVEVO.ImageAssistant.ImagePal.Common.Tests
     /// </summary>
     public class OSTests
     {
+        /// <summary>
+        /// Embedded, LTSB and LTSC in any letter case give BRANCH_EMBEDDED, others the empty string
+        /// </summary>
         [Theory]
         [InlineData("Windows Embedded Standard 7", "E")]
         [InlineData("Windows 10 Enterprise LTSB 2016", "E")]
@@ -18,6 +21,9 @@ namespace IXVEVO.ImageAssistant.ImagePal.Common.Tests
             Assert.Equal(branch, OSWindows.BranchFromDescription(description));
         }
 
+        /// <summary>
+        /// The release id is added through the Strings resource, and left off when null or empty
+        /// </summary>
         [Theory]
         [InlineData("1809", "Windows 10 Pro (1809)")]
         [InlineData(null, "Windows 10 Pro")]
@@ -27,6 +33,9 @@ namespace IXVEVO.ImageAssistant.ImagePal.Common.Tests
             Assert.Equal(expected, OSWin10.AddVersionReleaseToDescription("Windows 10 Pro", releaseId));
         }
 
+        /// <summary>
+        /// The exit codes keep the numbers that ExitCode's comment states
+        /// </summary>
         [Theory]
         [InlineData(ExitCode.InvalidParameters, 0x1001)]
         [InlineData(ExitCode.EmptyMyProductList, 0x1004)]
