@@ -5,6 +5,19 @@ namespace IXVEVO.ImageAssistant.ImagePal.Common.TR
     /// <summary>
     /// Define the Exit "Codes"
     /// </summary>
+    /// <remarks>
+    /// Members without an explicit value take the previous value plus one, so the groups
+    /// starting at 0x100, 0x1000, 0x2000, 0x3000 and 0x4000 count upward from their base. For
+    /// example, InvalidParameters is 0x1001 and EmptyMyProductList is 0x1004.
+    /// InstallRebootRequired is 0xBC2 and InstallFailed is 0xBCC, which in decimal are 3010 and
+    /// 3020. Because the numbers are reported to callers as exit codes, inserting a member into
+    /// the middle of a group shifts every later member in that group and changes the codes
+    /// callers see. New members belong at the end of a group or need an explicit value. A group
+    /// may grow only until it reaches the next base: the 0x100 group and the 0xBC2 value sit
+    /// close together, so a long run there would collide. Continue is 0x8000 and marks a
+    /// success that also carries a recommendation, so a caller should not treat every nonzero
+    /// code as a failure.
+    /// </remarks>
     public enum ExitCode
     {
         /// <summary>
@@ -70,18 +83,9 @@ namespace IXVEVO.ImageAssistant.ImagePal.Common.TR
         /// Invalid Service Pack
         /// </summary>
         InvalidSPNumberInSPList,
+
         /// <summary>
-        /// Members without an explicit value take the previous value plus one, so the groups
-        /// starting at 0x100, 0x1000, 0x2000, 0x3000 and 0x4000 count upward from their base. For
-        /// example, InvalidParameters is 0x1001 and EmptyMyProductList is 0x1004.
-        /// InstallRebootRequired is 0xBC2 and InstallFailed is 0xBCC, which in decimal are 3010 and
-        /// 3020. Because the numbers are reported to callers as exit codes, inserting a member into
-        /// the middle of a group shifts every later member in that group and changes the codes
-        /// callers see. New members belong at the end of a group or need an explicit value. A group
-        /// may grow only until it reaches the next base: the 0x100 group and the 0xBC2 value sit
-        /// close together, so a long run there would collide. Continue is 0x8000 and marks a
-        /// success that also carries a recommendation, so a caller should not treat every nonzero
-        /// code as a failure.
+        /// Empty My Product List
         /// </summary>
         EmptyMyProductList,
 
