@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace IXVEVO.ImageAssistant.ImagePal.Common.TR
 {
     /// <summary>
